@@ -489,9 +489,6 @@ namespace _3D_Viewer_Data
             SaveValues.ColourType= Volume.ColourType;
             SaveValues.Inversion = Volume.Inversion;
             SaveValues.CLAHE = Volume.ApplyCLAHE;
-            // Writes an STL surface of the processed volume into the Temp Directory, always named
-            // volume.stl, so each export replaces the previous one. The iso-surface is taken at
-            // value 255, so only voxels at the top of an 8-bit range contribute to the mesh.
             SaveValues.BGRemoval= Volume.AutoBGRemoval;
             SaveValues.BGColourType = Volume.BGColourType;
             SaveValues.AutoSamples =Volume.AutoSample ;
@@ -598,6 +595,9 @@ namespace _3D_Viewer_Data
 
         private void MenuItemAdv_MouseLeftButtonUp_3(object sender, MouseButtonEventArgs e)
         {
+            // Writes an STL surface of the processed volume into the Temp Directory, always named
+            // volume.stl, so each export replaces the previous one. The iso-surface is taken at
+            // value 255, so only voxels at the top of an 8-bit range contribute to the mesh.
             var STLWriter = vtkSTLWriter.New();
             STLWriter.SetFileName(Properties.Settings.Default.TempSavePath + "\\volume.stl");
 
