@@ -51,9 +51,9 @@ public class Renderer
         Go = false;
 
         ResizeVal = Resize;
-        // The trailing backslash makes output names "_00000.jpg" and onward inside the folder
-        // rather than beside it.
-        this.DestArray = DestArray + "\\";
+        // The trailing directory separator makes output names "_00000.jpg" and onward inside the
+        // folder rather than beside it.
+        this.DestArray = DestArray + System.IO.Path.DirectorySeparatorChar;
         this.Invert = Invert;
         this.CLAHE = CLAHE;
         this.FastBGRemoval = FastBGRemoval;

@@ -1,15 +1,12 @@
 using Emgu.CV;
 using Emgu.CV.CvEnum;
 using Emgu.CV.Structure;
-using Syncfusion.Windows.Shared;
-using Syncfusion.Windows.Tools.Controls;
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;
 using System.IO;
 using System.Linq;
 using System.Windows;
-using System.Windows.Controls;
 using System.Drawing;
 using Kitware.VTK;
 
@@ -148,9 +145,7 @@ public class Volume : INotifyPropertyChanged
             if (_sample != value)
             {
                 _sample = value;
-                // The change event is raised under the name "Sample", not "Samples", so bindings
-                // to Samples do not see it.
-                OnPropertyChanged("Sample");
+                OnPropertyChanged("Samples");
             }
         }
     }
