@@ -1,5 +1,5 @@
 // Stand-in for the suite's range slider: a plain WPF Slider whose range is shown as its selection,
-// with the range events the viewer handles.
+// with the range events the viewer handles. With ShowRange on, moving the thumb moves the nearer range end.
 using System;
 using System.Windows;
 using System.Windows.Controls;
@@ -46,6 +46,17 @@ namespace Syncfusion.Windows.Controls.Input
         {
             get { return (double)GetValue(RangeEndProperty); }
             set { SetValue(RangeEndProperty, value); }
+        }
+
+        protected override void OnValueChanged(double oldValue, double newValue)
+        {
+            base.OnValueChanged(oldValue, newValue);
+            if (!ShowRange)
+                return;
+            if (newValue < RangeStart || Math.Abs(newValue - RangeStart) < Math.Abs(newValue - RangeEnd))
+                RangeStart = newValue;
+            else
+                RangeEnd = newValue;
         }
 
         private static void OnRangeStartChanged(DependencyObject d, DependencyPropertyChangedEventArgs e)
