@@ -221,11 +221,11 @@ public class Renderer
     }
 
     /// <summary>
-    /// Only blocks later passes; a pass already running finishes its current list, and the timer
-    /// keeps ticking.
+    /// Stops the timer and blocks later passes; a pass already running finishes its current list.
     /// </summary>
     public void Stop()
     {
+        Timer.Stop();
         Go = false;
     }
 

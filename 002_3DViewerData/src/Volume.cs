@@ -952,20 +952,17 @@ public class Volume : INotifyPropertyChanged
     {
         if (CheckWindow())
         {
-            // Window is passed as the final colour level and Level as the final colour window, so
-            // each property drives the other mapper setting.
-            volumeMapper.SetFinalColorLevel((float)Window);
-            volumeMapper.SetFinalColorWindow((float)Level);
+            volumeMapper.SetFinalColorWindow((float)Window);
+            volumeMapper.SetFinalColorLevel((float)Level);
             RenderWindow.RenderWindow.Render();
 
         }
     }
     public void SetWindowLevel(float Window, float Level)
     {
-        // The arguments are crossed in the same way as in the parameterless overload, and this
-        // overload does not trigger a render.
-        volumeMapper.SetFinalColorLevel((float)Window);
-        volumeMapper.SetFinalColorWindow((float)Level);
+        // Unlike the parameterless overload, this one does not trigger a render.
+        volumeMapper.SetFinalColorWindow((float)Window);
+        volumeMapper.SetFinalColorLevel((float)Level);
     }
     public void setOrangeColour(double low, double high)
     {
@@ -1114,9 +1111,8 @@ public class Volume : INotifyPropertyChanged
             volumeProperty.IndependentComponentsOff();
             volumeMapper.SetBlendModeToComposite();
             
-            // Automatic sample spacing is used when AutoSample is false. A fixed Samples distance
-            // is used only when AutoSample is true.
-            if (!AutoSample)
+            // Automatic sample spacing is used when AutoSample is true, else the fixed Samples distance.
+            if (AutoSample)
             {
                 volumeMapper.AutoAdjustSampleDistancesOn();
             }

@@ -82,6 +82,18 @@ namespace Tests.Viewer
             Assert.True(signal.Wait(TimeSpan.FromSeconds(10)), "timed out");
         }
 
+        /// <summary>
+        /// Until the last pass's worker has wound down, a start does nothing, as a click that came
+        /// too soon would; so it is repeated until it raises PROCESSING on this thread.
+        /// </summary>
+        void Repeat(Action start)
+        {
+            int caller = Environment.CurrentManagedThreadId;
+            bool started = false;
+            Renderer.StatusUpdated += (s, e) => started |= e == Renderer.Status.PROCESSING && Environment.CurrentManagedThreadId == caller;
+            Assert.True(SpinWait.SpinUntil(() => { start(); return started; }, TimeSpan.FromSeconds(10)));
+        }
+
         [Fact]
         public void RenderOnceWritesNumberedSlicesAndVolumeLoadsEveryZSkipth()
         {
@@ -118,10 +130,12 @@ namespace Tests.Viewer
             Assert.Equal(2, Outputs().Length);
             Assert.Equal(2, Volume.imageProcessOutput.GetOutput().GetDimensions()[2]);
 
+            // After Stop, a Render Once pass must not leave the timer picking up later slices.
             Renderer.Stop();
+            Repeat(Renderer.StartOnce);
             Wait(Finished);
             Slice("s2.png", 8, 40);
-            Wait(Finished);
+            Thread.Sleep(1000);
             Assert.Equal(2, Outputs().Length);
         }
 
@@ -132,12 +146,7 @@ namespace Tests.Viewer
             Renderer.StartOnce();
             Wait(Finished);
             Slice("s1.png", 8, 200);
-
-            // Until the last pass's worker has wound down after FINNISHED, UpdateOnce does
-            // nothing, as a click that came too soon would; so it is repeated until a pass starts.
-            bool started = false;
-            Renderer.StatusUpdated += (s, e) => started |= e == Renderer.Status.PROCESSING;
-            Assert.True(SpinWait.SpinUntil(() => { Renderer.UpdateOnce(); return started; }, TimeSpan.FromSeconds(10)));
+            Repeat(Renderer.UpdateOnce);
             Wait(Finished);
 
             Assert.Equal(new[] { "_00000.jpg", "_00001.jpg" }, Outputs());

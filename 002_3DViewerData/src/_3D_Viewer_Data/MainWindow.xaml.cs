@@ -665,9 +665,9 @@ namespace _3D_Viewer_Data
         {
 
             var SFD = new System.Windows.Forms.SaveFileDialog();
-            SFD.Filter = ".bmp|*.bmp";
+            SFD.Filter = ".png|*.png";
 
-            SFD.FileName = Properties.Settings.Default.ContinuousRenderDirectory + "\\capture.bmp";
+            SFD.FileName = Properties.Settings.Default.ContinuousRenderDirectory + "\\capture.png";
             if (SFD.ShowDialog() == System.Windows.Forms.DialogResult.OK)
             {
                 var Window = vtkWindowToImageFilter.New();
