@@ -246,6 +246,8 @@ public class Renderer
         if (!inProgress)
         {
             inProgress = true;
+            try
+            {
             if (Go)
             {
 
@@ -307,7 +309,11 @@ public class Renderer
                 InvokeStatusUpdated(Status.FINNISHED);
                 VM.LoadingString = "Idle";
             }
-            inProgress = false;
+            }
+            finally
+            {
+                inProgress = false;
+            }
         }
     }
 

@@ -167,6 +167,21 @@ namespace Tests.Viewer
         }
 
         [Fact]
+        public void PassAfterAMissingSourceFolderStillRuns()
+        {
+            Directory.Delete(In);
+            Renderer.StartOnce();
+            Thread.Sleep(500);
+            Directory.CreateDirectory(In);
+            Slice("s0.png", 8, 40);
+
+            Repeat(Renderer.StartOnce);
+            Wait(Finished);
+
+            Assert.Equal(new[] { "_00000.jpg" }, Outputs());
+        }
+
+        [Fact]
         public void ParametersSaveAndLoadBack()
         {
             var saved = new Parameters { XYVoxelSize = 0.5, ZSkip = 3, CLAHE = true, RealResolution = "2 x 2", Samples = 1.5, Level = 40 };
