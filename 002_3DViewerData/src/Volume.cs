@@ -818,7 +818,7 @@ public class Volume : INotifyPropertyChanged
         return colorTransferFunction;
     }
 
-    void CreateHremColorTransferFunction2()
+    void CreatePeach()
     {
         volumeColour = vtkColorTransferFunction.New();
         int i = (int)ColourRangeStart;
@@ -832,7 +832,7 @@ public class Volume : INotifyPropertyChanged
         RenderWindow.RenderWindow.Render();
 
     }
-    void CreateHremColorTransferFunction3()
+    void CreateBlueRed()
     {
         volumeColour = vtkColorTransferFunction.New();
         int i = (int)ColourRangeStart;
@@ -845,7 +845,7 @@ public class Volume : INotifyPropertyChanged
         tempVolume.GetProperty().SetColor(volumeColour);
         RenderWindow.RenderWindow.Render();
     }
-    void CreateHremColorTransferFunction4()
+    void CreateRainbow()
     {
         volumeColour = vtkColorTransferFunction.New();
         int i = (int)ColourRangeStart;
@@ -905,7 +905,7 @@ public class Volume : INotifyPropertyChanged
 
     }
 
-    public void SetNew()
+    public void SetBlueGreen()
     {
         volumeColour = CreateHremColorTransferFunction((int)ColourRangeStart, (int)ColourRangeEnd);
         tempVolume.GetProperty().SetColor(volumeColour);
@@ -927,16 +927,16 @@ public class Volume : INotifyPropertyChanged
                         setOrangeColour(ColourRangeStart, ColourRangeEnd);
                         break;
                     case 2:
-                        SetNew();
+                        SetBlueGreen();
                         break;
                     case 3:
-                        CreateHremColorTransferFunction2();
+                        CreatePeach();
                         break;
                     case 4:
-                        CreateHremColorTransferFunction3();
+                        CreateBlueRed();
                         break;
                     case 5:
-                        CreateHremColorTransferFunction4();
+                        CreateRainbow();
                         break;
                     case 6:
                         CreateFire();
