@@ -468,7 +468,7 @@ public class Volume : INotifyPropertyChanged
         return files.ToList();
     }
 
-    int ImageCount1 = 0;
+    int LoadedImageCount = 0;
     string path = "";
     bool CameraReset = true;
     vtkStringArray GetVtkStringArray(String path, double skip, ref int Count)
@@ -1076,9 +1076,9 @@ public class Volume : INotifyPropertyChanged
     {
         LogUpdate("Starting volume processing...");
 
-        // ImageCount1 receives the number of files that were kept. ImageCount itself is never set
-        // here.
-        Reader = GetReader(path, ZSkip, ref ImageCount1);
+        // LoadedImageCount receives the number of files that were kept. ImageCount itself is never
+        // set here.
+        Reader = GetReader(path, ZSkip, ref LoadedImageCount);
         if (Reader != null)
         {
 
