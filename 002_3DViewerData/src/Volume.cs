@@ -1161,8 +1161,8 @@ public class Volume : INotifyPropertyChanged
         UpdateGUI(tempVolume, CameraReset, true, false);
         SetModelOpacityFunction();
         SetBackgroundColour();
-        // SetGradient makes a new function object here. The property keeps the one assigned at
-        // line 1074 until SetShade or setGradientOpacity assigns a function again.
+        // SetGradient makes a new function object here. The property keeps the one assigned
+        // above until SetShade or setGradientOpacity assigns a function again.
         SetGradient();
         SetColour();
         
