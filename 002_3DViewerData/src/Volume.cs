@@ -961,8 +961,8 @@ public class Volume : INotifyPropertyChanged
     public void SetWindowLevel(float Window, float Level)
     {
         // Unlike the parameterless overload, this one does not trigger a render.
-        volumeMapper.SetFinalColorWindow((float)Window);
-        volumeMapper.SetFinalColorLevel((float)Level);
+        volumeMapper.SetFinalColorWindow(Window);
+        volumeMapper.SetFinalColorLevel(Level);
     }
     public void setOrangeColour(double low, double high)
     {
