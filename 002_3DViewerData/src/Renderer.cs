@@ -20,7 +20,7 @@ public class Renderer
     public double ResizeVal = 1;
 
     string HomePath = "";
-    string DestArray = "";
+    string DestPath = "";
 
     bool Go = false;
     bool Invert = false;
@@ -38,7 +38,7 @@ public class Renderer
     /// Resets all state for a new source and destination. An existing destination folder is emptied
     /// of files, so earlier output is lost.
     /// </summary>
-    public void Init(string Path, double Resize, string DestArray, bool Invert, bool CLAHE, bool FastBGRemoval, Volume VM)
+    public void Init(string Path, double Resize, string DestPath, bool Invert, bool CLAHE, bool FastBGRemoval, Volume VM)
     {
         inProgress = false;
         Image_BackgroundWorker = new BackgroundWorker();
@@ -53,7 +53,7 @@ public class Renderer
         ResizeVal = Resize;
         // The trailing directory separator makes output names "_00000.jpg" and onward inside the
         // folder rather than beside it.
-        this.DestArray = DestArray + System.IO.Path.DirectorySeparatorChar;
+        this.DestPath = DestPath + System.IO.Path.DirectorySeparatorChar;
         this.Invert = Invert;
         this.CLAHE = CLAHE;
         this.FastBGRemoval = FastBGRemoval;
@@ -64,19 +64,19 @@ public class Renderer
 
 
 
-        if (!System.IO.Directory.Exists(DestArray))
+        if (!System.IO.Directory.Exists(DestPath))
         {
             try
             {
                 // A failure here is swallowed; later saves then fail silently in Process.
-                System.IO.Directory.CreateDirectory(DestArray);
+                System.IO.Directory.CreateDirectory(DestPath);
             }
             catch { }
 
         }
         else
         {
-            foreach (string Item in System.IO.Directory.GetFiles(DestArray))
+            foreach (string Item in System.IO.Directory.GetFiles(DestPath))
             {
                 System.IO.File.Delete(Item);
             }
@@ -266,7 +266,7 @@ public class Renderer
                     VM.LoadingString = "Processing " + CurrentIndex.ToString() + "/" + TotalFiles.ToString();
 
                     // Generate destination path
-                    string destinationPath = DestArray + "_" + CurrentIndex.ToString().PadLeft(5, '0') + ".jpg";
+                    string destinationPath = DestPath + "_" + CurrentIndex.ToString().PadLeft(5, '0') + ".jpg";
 
                     Log("Processing " + itemPath + " to " + destinationPath);
 
@@ -286,7 +286,7 @@ public class Renderer
                 {
 
                     VM.LoadingString = "Idle";
-                    InvokeImagesUpdate(DestArray);
+                    InvokeImagesUpdate(DestPath);
                     Updated = true;
                 }
 
