@@ -1111,7 +1111,8 @@ public class Volume : INotifyPropertyChanged
             volumeProperty.IndependentComponentsOff();
             volumeMapper.SetBlendModeToComposite();
             
-            // Automatic sample spacing is used when AutoSample is true, else the fixed Samples distance.
+            // Automatic sample spacing is used when AutoSample is true, else the fixed Samples
+            // distance.
             if (AutoSample)
             {
                 volumeMapper.AutoAdjustSampleDistancesOn();
