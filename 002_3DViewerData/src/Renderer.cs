@@ -253,9 +253,9 @@ public class Renderer
 
                 // Get the list of files that haven't been processed
                 UnProcessedArray = GetMissingImageFiles(HomePath, ProcessedArray);
-                // Sorting by full path fixes slice order, so source names need zero-padded numbers
-                // to stack correctly; "10.png" sorts before "2.png".
-                UnProcessedArray = UnProcessedArray.OrderBy(q => q).ToList();
+                // Sorting by full path, with numbers compared by value, fixes slice order, so
+                // "2.png" sorts before "10.png" whether or not the names are zero-padded.
+                UnProcessedArray = UnProcessedArray.OrderBy(q => System.Text.RegularExpressions.Regex.Replace(q, @"\d+", m => m.Value.PadLeft(10, '0'))).ToList();
 
                 // Process each image
                 foreach (var itemPath in UnProcessedArray)

@@ -55,7 +55,7 @@ public class Volume : INotifyPropertyChanged
     #endregion
 
     #region Fucns
-    public int _ZSkip;
+    public int _ZSkip = 1;
     public int _interpolationType;
     public int _colourType;
     public int _bgcolourType;
@@ -459,11 +459,9 @@ public class Volume : INotifyPropertyChanged
     #region Image Processing
     public static List<string> GetImageFiles(string Folder)
     {
-        // The extension match is case-sensitive, so files ending in upper-case extensions such as
-        // ".JPG" are not listed. PNG files are not listed here either, even though GetReader can
-        // create a PNG reader.
+        // The extension match ignores case, so ".JPG" is listed as well as ".jpg".
         var files = from file in Directory.EnumerateFiles(Folder, "*.*", SearchOption.TopDirectoryOnly)
-                    where (file.EndsWith(".jpg") || file.EndsWith(".bmp") || file.EndsWith(".tif") || file.EndsWith(".tiff") || file.EndsWith(".jpeg"))
+                    where (file.ToLower().EndsWith(".jpg") || file.ToLower().EndsWith(".bmp") || file.ToLower().EndsWith(".tif") || file.ToLower().EndsWith(".tiff") || file.ToLower().EndsWith(".jpeg") || file.ToLower().EndsWith(".png"))
                     select file;
         return files.ToList();
     }
@@ -474,11 +472,11 @@ public class Volume : INotifyPropertyChanged
     vtkStringArray GetVtkStringArray(String path, double skip, ref int Count)
     {
         var vtkArray = vtkStringArray.New();
-        // The files are sorted so slices stack in name order. This is ordinal string order, so
-        // "10.jpg" comes before "2.jpg" unless the names are zero-padded.
+        // The files are sorted so slices stack in name order, with numbers compared by value, so
+        // "2.jpg" comes before "10.jpg" whether or not the names are zero-padded.
         string[] fileList = GetImageFiles(path).OrderBy(q => q).ToArray();
         Count = 0;
-        Array.Sort(fileList);
+        Array.Sort(fileList.Select(q => System.Text.RegularExpressions.Regex.Replace(q, @"\d+", m => m.Value.PadLeft(10, '0'))).ToArray(), fileList);
         int step = 0;
         foreach (var s in fileList)
         {
@@ -502,13 +500,13 @@ public class Volume : INotifyPropertyChanged
     vtkImageReader2 GetReader(string Path, int ImageSkip, ref int Count)
     {
         vtkImageReader2 tempReader = null;
-        // The reader type is chosen from the first entry of an unfiltered file list. Any non-image
-        // file that comes first leaves the reader null, and the load is then skipped.
-        if (Directory.GetFiles(Path).Count() != 0)
+        // The reader type is chosen from the first image file, so other files in the folder are
+        // passed over.
+        if (GetImageFiles(Path).Count() != 0)
         {
-            System.IO.FileInfo fileInfo = new System.IO.FileInfo(Directory.GetFiles(Path)[0]);
+            System.IO.FileInfo fileInfo = new System.IO.FileInfo(GetImageFiles(Path)[0]);
 
-            string Extension = fileInfo.Extension;
+            string Extension = fileInfo.Extension.ToLower();
             if (Extension == ".jpg" || Extension == ".jpeg")
             {
                 tempReader = vtkJPEGReader.New();
@@ -758,8 +756,7 @@ public class Volume : INotifyPropertyChanged
     {
         if (set == true)
         {
-            // A value of 0 turns gradient opacity on. The false branch calls
-            // DisableGradientOpacityOff, which also turns it on.
+            // A value of 0 turns gradient opacity on, and the false branch's 1 turns it off.
             tempVolume.GetProperty().SetDisableGradientOpacity(0);
             volumeGradientOpacity = vtkPiecewiseFunction.New();
             volumeGradientOpacity.AddPoint(0, 0);
@@ -770,7 +767,7 @@ public class Volume : INotifyPropertyChanged
         }
         else
         {
-            tempVolume.GetProperty().DisableGradientOpacityOff();
+            tempVolume.GetProperty().SetDisableGradientOpacity(1);
         }
         RenderWindow.RenderWindow.Render();
     }
@@ -1094,10 +1091,9 @@ public class Volume : INotifyPropertyChanged
             Reader.Update();
             imageData = (Reader.GetOutput());
             imageData.SetNumberOfScalarComponents(1);
-            // The image is set back to unit spacing after the reader's physical spacing has been
-            // copied to realXY and realZ. The rendered bounds, and so DimensionsMM, are therefore
-            // in voxel counts, not in the physical units held in RealX, RealY and RealZ.
-            imageData.SetSpacing(1, 1, 1);
+            // The image keeps the reader's physical spacing, so the rendered bounds, and so
+            // DimensionsMM, are in the physical units held in RealX, RealY and RealZ.
+            imageData.SetSpacing(realXY, realXY, realZ);
             imageData.Update();
            
             imageProcessOutput.SetInput(imageData);

@@ -239,7 +239,6 @@ namespace Kitware.VTK
         public void SetGradientOpacity(vtkPiecewiseFunction function) { }
         public void SetColor(vtkColorTransferFunction function) { }
         public void SetDisableGradientOpacity(int value) { }
-        public void DisableGradientOpacityOff() { }
         public void ShadeOn() { }
         public void ShadeOff() { }
         public void IndependentComponentsOff() { }

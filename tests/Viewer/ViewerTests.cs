@@ -182,6 +182,38 @@ namespace Tests.Viewer
         }
 
         [Fact]
+        public void SlicesNumberedWithoutPaddingKeepTheirOrder()
+        {
+            Slice("s2.png", 8, 40);
+            Slice("s10.png", 12, 40);
+
+            Renderer.StartOnce();
+            Wait(Finished);
+
+            using (var first = Image.Load<L8>(Path.Combine(Out, "_00000.jpg")))
+            {
+                Assert.Equal(4, first.Width);
+            }
+        }
+
+        /// <summary>
+        /// Refresh Scene loads the folder as it stands, with a Volume left at its own ZSkip.
+        /// </summary>
+        [Fact]
+        public void RefreshSceneLoadsTheImageSlicesInNumberOrder()
+        {
+            var volume = new Volume { XY_Voxel_Size = 10, Z_Voxel_Size = 5, Resize = 0.5 };
+            volume.ResetWindow(new RenderWindowControl());
+            File.WriteAllText(Path.Combine(In, "settings.txt"), "ZSkip 1");
+            Slice("s2.png", 4, 40);
+            Slice("s10.PNG", 8, 40);
+
+            volume.SetupNewRender(In, volume.Resize, true);
+
+            Assert.Equal(new[] { 4, 6, 2 }, volume.imageProcessOutput.GetOutput().GetDimensions());
+        }
+
+        [Fact]
         public void ParametersSaveAndLoadBack()
         {
             var saved = new Parameters { XYVoxelSize = 0.5, ZSkip = 3, CLAHE = true, RealResolution = "2 x 2", Samples = 1.5, Level = 40 };
