@@ -461,7 +461,7 @@ public class Volume : INotifyPropertyChanged
     {
         // The extension match ignores case, so ".JPG" is listed as well as ".jpg".
         var files = from file in Directory.EnumerateFiles(Folder, "*.*", SearchOption.TopDirectoryOnly)
-                    where (file.ToLower().EndsWith(".jpg") || file.ToLower().EndsWith(".bmp") || file.ToLower().EndsWith(".tif") || file.ToLower().EndsWith(".tiff") || file.ToLower().EndsWith(".jpeg") || file.ToLower().EndsWith(".png"))
+                    where (new[] { ".jpg", ".bmp", ".tif", ".tiff", ".jpeg", ".png" }.Contains(Path.GetExtension(file).ToLower()))
                     select file;
         return files.ToList();
     }
